@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public static class UserData
+{
+    public static void Save()
+    {
+        PlayerPrefs.SetInt("cash", GameData.cash);
+    }
+}
